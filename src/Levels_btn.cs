@@ -11,6 +11,7 @@ public class Levels_btn : MonoBehaviour {
         Ctrl.Inst.gameState = 4;
         Ctrl.Inst.nextLevel = levelNumber;
         Ctrl.Inst.prevScene = SceneManager.GetActiveScene().name;
+        Ctrl.Inst.nextScene = "_play";
         SceneManager.LoadScene("_play");
     }
 }

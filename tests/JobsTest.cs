@@ -1,3 +1,4 @@
+using System.Threading;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -14,5 +15,20 @@ public class JobsTest {
         Assert.Equal(7, Ctrl.Inst.nextLevel);
         Assert.Equal("_levels", Ctrl.Inst.prevScene);
         Assert.Equal("_play", SceneManager.GetActiveScene().name);
+    }
+
+    [Fact]
+    public void PlaySceneAfterClickPreloadsAd() {
+        Program.Click(3);
+        Program.Send(new AdLoad(), "Start");
+        Assert.NotNull(Ctrl.Inst.ad);
+        Assert.True(SpinWait.SpinUntil(() => Ctrl.Inst.adLoaded, 2000));
+    }
+
+    [Fact]
+    public void AdLoadMakesNoAdWhenAnotherSceneFollows() {
+        Ctrl.Inst.nextScene = "_levels";
+        Program.Send(new AdLoad(), "Start");
+        Assert.Null(Ctrl.Inst.ad);
     }
 }
