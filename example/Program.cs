@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 
 class Program {
     static void Main(string[] args) {
-        foreach (string arg in args) {
+        foreach ( string arg in args ) {
             SceneManager.LoadScene("_levels");
             StartScene();
             Click(int.Parse(arg));
